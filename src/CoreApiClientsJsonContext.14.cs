@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using Core.Contracts;
+
+namespace Core.Api.Clients;
+
+// Source-generated metadata exists only for the types listed here, so a message type or list shape
+// sent or read through this context must be added, or serialization fails at run time instead of
+// at compile time. List<T> needs its own entry apart from its element type. Names are written in
+// camel case but matched case-insensitively on read, so differently cased response properties
+// still bind. The naming policy does not rename the string keys of the registered dictionary. The
+// class stays partial because the generator supplies its body.
+[JsonSourceGenerationOptions(
+    PropertyNameCaseInsensitive = true,
+    PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase)]
+[JsonSerializable(typeof(Dictionary<string, string>))]
+[JsonSerializable(typeof(UserPreferencesView))]
+[JsonSerializable(typeof(UpdateUserPreferencesRequest))]
+[JsonSerializable(typeof(TenantView))]
+[JsonSerializable(typeof(AuthUser))]
+[JsonSerializable(typeof(AuthDiscoveryRequest))]
+[JsonSerializable(typeof(AuthDiscoveryResponse))]
+[JsonSerializable(typeof(AuthProviderOption))]
+[JsonSerializable(typeof(LoginRequest))]
+[JsonSerializable(typeof(LoginResponse))]
+[JsonSerializable(typeof(PasswordSignInStartResponse))]
+[JsonSerializable(typeof(AuthSecondFactorChallengeResponse))]
+[JsonSerializable(typeof(AuthSecondFactorVerifyRequest))]
+[JsonSerializable(typeof(AuthSecondFactorResendRequest))]
+[JsonSerializable(typeof(AuthSecondFactorMethodSummary))]
+[JsonSerializable(typeof(List<AuthSecondFactorMethodSummary>))]
+[JsonSerializable(typeof(AuthTotpEnrollmentStartRequest))]
+[JsonSerializable(typeof(AuthTotpEnrollmentStartResponse))]
+[JsonSerializable(typeof(AuthTotpEnrollmentCompleteRequest))]
+[JsonSerializable(typeof(AuthMultiFactorOperationResponse))]
+[JsonSerializable(typeof(AuthRecoveryCodesResponse))]
+[JsonSerializable(typeof(AuthMultiFactorMethodDeleteRequest))]
+[JsonSerializable(typeof(AuthRefreshTokenRequest))]
+[JsonSerializable(typeof(AuthSessionSummary))]
+[JsonSerializable(typeof(List<AuthSessionSummary>))]
+[JsonSerializable(typeof(AuthSessionRevokeRequest))]
+[JsonSerializable(typeof(AuthSessionRevokeResponse))]
+[JsonSerializable(typeof(PasswordResetRequest))]
+[JsonSerializable(typeof(PasswordResetRequestResponse))]
+[JsonSerializable(typeof(PasswordResetCompleteRequest))]
+[JsonSerializable(typeof(PasswordResetCompleteResponse))]
+[JsonSerializable(typeof(AuthStartRequest))]
+[JsonSerializable(typeof(AuthStartResponse))]
+[JsonSerializable(typeof(AuthAuthorizationCodeTokenRequest))]
+[JsonSerializable(typeof(OAuthAuthorizationStatusRequest))]
+[JsonSerializable(typeof(OAuthAuthorizationStatusResponse))]
+[JsonSerializable(typeof(OAuthSecurityAuditEvent))]
+[JsonSerializable(typeof(AuthMeResponse))]
+[JsonSerializable(typeof(PasskeyChallengeResponse))]
+[JsonSerializable(typeof(PasskeyAssertionCompleteRequest))]
+[JsonSerializable(typeof(PasskeyRegistrationCompleteRequest))]
+[JsonSerializable(typeof(PasskeyCredentialSummary))]
+[JsonSerializable(typeof(List<PasskeyCredentialSummary>))]
+[JsonSerializable(typeof(PasskeyDeleteRequest))]
+[JsonSerializable(typeof(PasskeyOperationResponse))]
+[JsonSerializable(typeof(AppAccessTokenResponse))]
+[JsonSerializable(typeof(ProvisioningStatusResult))]
+[JsonSerializable(typeof(ContactSubmissionResult))]
+[JsonSerializable(typeof(BillingCheckoutLifecycleResult))]
+[JsonSerializable(typeof(BillingWebhookSimulationResult))]
+internal sealed partial class CoreApiClientsJsonContext : JsonSerializerContext;
