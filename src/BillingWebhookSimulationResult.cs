@@ -1,0 +1,3 @@
+namespace Core.Api.Clients;
+
+public sealed class BillingWebhookSimulationResult;

@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class AuthDiscoveryRequest
+{
+    public string Email { get; set; } = string.Empty;
+}

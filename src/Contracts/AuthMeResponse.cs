@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class AuthMeResponse
+{
+    public AuthUser User { get; set; } = new();
+}

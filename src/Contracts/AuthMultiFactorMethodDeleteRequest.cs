@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class AuthMultiFactorMethodDeleteRequest
+{
+    public string MethodUid { get; set; } = string.Empty;
+}

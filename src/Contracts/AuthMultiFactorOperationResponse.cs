@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class AuthMultiFactorOperationResponse
+{
+    public bool Succeeded { get; set; }
+}

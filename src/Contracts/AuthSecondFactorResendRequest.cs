@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class AuthSecondFactorResendRequest
+{
+    public string TransactionToken { get; set; } = string.Empty;
+}

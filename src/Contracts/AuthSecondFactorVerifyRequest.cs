@@ -1,0 +1,7 @@
+namespace Core.Contracts;
+
+public sealed class AuthSecondFactorVerifyRequest
+{
+    public string TransactionToken { get; set; } = string.Empty;
+    public string Code { get; set; } = string.Empty;
+}

@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class AuthSessionRevokeRequest
+{
+    public string SessionUid { get; set; } = string.Empty;
+}

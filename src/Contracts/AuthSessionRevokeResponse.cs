@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class AuthSessionRevokeResponse
+{
+    public int RevokedCount { get; set; }
+}

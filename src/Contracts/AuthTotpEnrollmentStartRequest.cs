@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class AuthTotpEnrollmentStartRequest
+{
+    public string? Label { get; set; }
+}

@@ -1,0 +1,3 @@
+namespace Core.Contracts;
+
+public sealed class OAuthSecurityAuditEvent;

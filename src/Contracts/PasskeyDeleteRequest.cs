@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class PasskeyDeleteRequest
+{
+    public string? CredentialId { get; set; }
+}

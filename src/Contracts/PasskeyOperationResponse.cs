@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class PasskeyOperationResponse
+{
+    public bool Succeeded { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Core.Contracts;
+
+public sealed class PasswordResetCompleteResponse
+{
+    public bool Completed { get; set; }
+}

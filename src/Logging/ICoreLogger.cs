@@ -1,0 +1,6 @@
+namespace Core.Logging;
+
+public interface ICoreLogger
+{
+    void Debug(string message, object? properties = null);
+}

@@ -1,0 +1,3 @@
+namespace Core.Messages;
+
+public interface IMessage;
