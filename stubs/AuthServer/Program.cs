@@ -166,9 +166,15 @@ signedIn.MapGet("/sessions", (HttpContext http) =>
     return sessions.Where(s => s.User == current.User).Select(s => new AuthSessionSummary { SessionUid = s.Uid, IsCurrent = s == current }).ToList();
 });
 signedIn.MapPost("/sessions/revoke", (AuthSessionRevokeRequest request, HttpContext http) =>
-    new AuthSessionRevokeResponse { RevokedCount = sessions.RemoveAll(s => s.User == Current(http).User && s.Uid == request.SessionUid) });
+{
+    var user = Current(http).User;
+    return new AuthSessionRevokeResponse { RevokedCount = sessions.RemoveAll(s => s.User == user && s.Uid == request.SessionUid) };
+});
 signedIn.MapPost("/sessions/revoke-others", (HttpContext http) =>
-    new AuthSessionRevokeResponse { RevokedCount = sessions.RemoveAll(s => s.User == Current(http).User && s != Current(http)) });
+{
+    var current = Current(http);
+    return new AuthSessionRevokeResponse { RevokedCount = sessions.RemoveAll(s => s.User == current.User && s != current) };
+});
 signedIn.MapPost("/logout", (HttpContext http) => sessions.Remove(Current(http)));
 
 app.Run();
