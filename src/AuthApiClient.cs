@@ -38,7 +38,7 @@ public class AuthApiClient : BaseApiClient
         // CoreApiClientsJsonContext. A type missing there fails at runtime, not at compile time.
         using var content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.AuthDiscoveryRequest);
         req.Content = content;
-        var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
+        using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         // This throws on a non-2xx status before the body is read, so an error payload is never
         // deserialised as a success type.
         http.EnsureSuccessStatusCode();
@@ -59,7 +59,7 @@ public class AuthApiClient : BaseApiClient
         if (!string.IsNullOrWhiteSpace(apiKey)) req.Headers.TryAddWithoutValidation(ApiKeyHeaderName, apiKey);
         using var content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.LoginRequest);
         req.Content = content;
-        var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
+        using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         http.EnsureSuccessStatusCode();
         return await http.Content.ReadFromJsonAsync(CoreApiClientsJsonContext.Default.LoginResponse, cancellationToken).ConfigureAwait(false);
     }
@@ -177,7 +177,7 @@ public class AuthApiClient : BaseApiClient
         Logger.Debug("GET", new { Path = "/api/core/auth/me" });
         using var req = new HttpRequestMessage(HttpMethod.Get, "/api/core/auth/me");
         req.Headers.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
-        var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
+        using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         http.EnsureSuccessStatusCode();
         return await http.Content.ReadFromJsonAsync(CoreApiClientsJsonContext.Default.AuthMeResponse, cancellationToken).ConfigureAwait(false);
     }
@@ -189,7 +189,7 @@ public class AuthApiClient : BaseApiClient
         if (!string.IsNullOrWhiteSpace(apiKey)) req.Headers.TryAddWithoutValidation(ApiKeyHeaderName, apiKey);
         using var content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.AuthStartRequest);
         req.Content = content;
-        var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
+        using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         http.EnsureSuccessStatusCode();
         return await http.Content.ReadFromJsonAsync(CoreApiClientsJsonContext.Default.AuthStartResponse, cancellationToken).ConfigureAwait(false);
     }
@@ -201,7 +201,7 @@ public class AuthApiClient : BaseApiClient
         if (!string.IsNullOrWhiteSpace(apiKey)) req.Headers.TryAddWithoutValidation(ApiKeyHeaderName, apiKey);
         using var content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.AuthAuthorizationCodeTokenRequest);
         req.Content = content;
-        var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
+        using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         http.EnsureSuccessStatusCode();
         return await http.Content.ReadFromJsonAsync(CoreApiClientsJsonContext.Default.LoginResponse, cancellationToken).ConfigureAwait(false);
     }
@@ -216,7 +216,7 @@ public class AuthApiClient : BaseApiClient
         using var req = new HttpRequestMessage(HttpMethod.Post, "/api/core/auth/password/request-reset");
         if (!string.IsNullOrWhiteSpace(apiKey)) req.Headers.TryAddWithoutValidation(ApiKeyHeaderName, apiKey);
         req.Content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.PasswordResetRequest);
-        var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
+        using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         http.EnsureSuccessStatusCode();
         return await http.Content.ReadFromJsonAsync(CoreApiClientsJsonContext.Default.PasswordResetRequestResponse, cancellationToken).ConfigureAwait(false);
     }
@@ -350,7 +350,7 @@ public class AuthApiClient : BaseApiClient
         // token.
         if (!string.IsNullOrWhiteSpace(apiKey)) req.Headers.TryAddWithoutValidation(ApiKeyHeaderName, apiKey);
         req.Content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.PasswordResetCompleteRequest);
-        var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
+        using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         http.EnsureSuccessStatusCode();
         return await http.Content.ReadFromJsonAsync(CoreApiClientsJsonContext.Default.PasswordResetCompleteResponse, cancellationToken).ConfigureAwait(false);
     }
