@@ -11,12 +11,12 @@ namespace Core.Api.Clients
     /// </summary>
     public interface IApiClient
     {
-        Task<HttpResponseMessage> GetAsync(string s);
+        Task<HttpResponseMessage> GetAsync(string requestUri);
         /// <summary>
         /// The option controls when the task completes, either after the whole body is buffered or
         /// once headers arrive.
         /// </summary>
-        Task<HttpResponseMessage> GetAsync(string s, HttpCompletionOption option);
+        Task<HttpResponseMessage> GetAsync(string requestUri, HttpCompletionOption option);
         Task<HttpResponseMessage> PatchAsync(string requestUri);
         Task<HttpResponseMessage> SendAsync(HttpRequestMessage requestMessage);
         Task<HttpResponseMessage> DeleteAsync(string requestUri);
