@@ -36,8 +36,7 @@ public class AuthApiClient : BaseApiClient
         if (!string.IsNullOrWhiteSpace(apiKey)) req.Headers.TryAddWithoutValidation(ApiKeyHeaderName, apiKey);
         // Serialising through the generated type info means the request type must be registered in
         // CoreApiClientsJsonContext. A type missing there fails at runtime, not at compile time.
-        using var content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.AuthDiscoveryRequest);
-        req.Content = content;
+        req.Content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.AuthDiscoveryRequest);
         using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         // This throws on a non-2xx status before the body is read, so an error payload is never
         // deserialised as a success type.
@@ -57,8 +56,7 @@ public class AuthApiClient : BaseApiClient
         Logger.Debug("POST", new { Path = path });
         using var req = new HttpRequestMessage(HttpMethod.Post, path);
         if (!string.IsNullOrWhiteSpace(apiKey)) req.Headers.TryAddWithoutValidation(ApiKeyHeaderName, apiKey);
-        using var content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.LoginRequest);
-        req.Content = content;
+        req.Content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.LoginRequest);
         using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         http.EnsureSuccessStatusCode();
         return await http.Content.ReadFromJsonAsync(CoreApiClientsJsonContext.Default.LoginResponse, cancellationToken).ConfigureAwait(false);
@@ -187,8 +185,7 @@ public class AuthApiClient : BaseApiClient
         Logger.Debug("POST", new { Path = "/api/core/auth/start" });
         using var req = new HttpRequestMessage(HttpMethod.Post, "/api/core/auth/start");
         if (!string.IsNullOrWhiteSpace(apiKey)) req.Headers.TryAddWithoutValidation(ApiKeyHeaderName, apiKey);
-        using var content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.AuthStartRequest);
-        req.Content = content;
+        req.Content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.AuthStartRequest);
         using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         http.EnsureSuccessStatusCode();
         return await http.Content.ReadFromJsonAsync(CoreApiClientsJsonContext.Default.AuthStartResponse, cancellationToken).ConfigureAwait(false);
@@ -199,8 +196,7 @@ public class AuthApiClient : BaseApiClient
         Logger.Debug("POST", new { Path = "/api/core/auth/token" });
         using var req = new HttpRequestMessage(HttpMethod.Post, "/api/core/auth/token");
         if (!string.IsNullOrWhiteSpace(apiKey)) req.Headers.TryAddWithoutValidation(ApiKeyHeaderName, apiKey);
-        using var content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.AuthAuthorizationCodeTokenRequest);
-        req.Content = content;
+        req.Content = JsonContent.Create(request, CoreApiClientsJsonContext.Default.AuthAuthorizationCodeTokenRequest);
         using var http = await Http.SendAsync(req, cancellationToken).ConfigureAwait(false);
         http.EnsureSuccessStatusCode();
         return await http.Content.ReadFromJsonAsync(CoreApiClientsJsonContext.Default.LoginResponse, cancellationToken).ConfigureAwait(false);
